@@ -41,4 +41,35 @@ namespace HellgatePC
             Right = right; Up = up; Depth = depth;
         }
     }
+
+    sealed class Game : Form
+    {
+        public Box[] Boxes = { new Box(-1f, 0f, 6f, 2f, 2f, 2f, Color.Red), new Box(-3f, 0f, 10f, 4f, 4f, 3f, Color.Blue) };
+        public Enemy Foe = new Enemy { X = 0.5f, Z = 4f };
+
+        public Game()
+        {
+            Text = "HellgatePC";
+            ClientSize = new Size(640, 480);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            var all = new[] { Boxes[0], Boxes[1], new Box(Foe.X, 0f, Foe.Z, 0.6f, 1.8f, 0.6f, Color.Green) };
+            System.Array.Sort(all, (a, b) => b.Z.CompareTo(a.Z));
+            foreach (var b in all)
+            {
+                var v = new CameraVertex(b.X, b.Y + b.H - 1.6f, b.Z);
+                var f = 400 / v.Depth;
+                using (var brush = new SolidBrush(b.Color))
+                    e.Graphics.FillRectangle(brush, (float)(320 + f * v.Right), (float)(240 - f * v.Up), (float)(f * b.W), (float)(f * b.H));
+            }
+        }
+
+        [System.STAThread]
+        static void Main()
+        {
+            Application.Run(new Game());
+        }
+    }
 }
